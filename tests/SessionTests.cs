@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Data.SqlClient;
 using System.Linq;
 using DomainLayer;
 using Xunit;
@@ -27,6 +28,27 @@ namespace DomainLayer.Tests
             using (var db = Base.CreateNewDX())
             {
                 Assert.Equal("prices", db.Channels.First(c => c.Id == id).Name);
+            }
+        }
+
+        [Fact]
+        public void CallersOwnConnectionReadsAndWrites()
+        {
+            string connectionString = ConfigurationManager.ConnectionStrings["connectionString"].ConnectionString;
+            int id;
+            using (var connection = new SqlConnection(connectionString))
+            {
+                using (var db = new DbDataContext(connection))
+                {
+                    var channel = NewChannel("own-connection");
+                    db.Channels.InsertOnSubmit(channel);
+                    db.SubmitChanges();
+                    id = channel.Id;
+                }
+                using (var db = new DbDataContext(connection))
+                {
+                    Assert.Equal("own-connection", db.Channels.Single(c => c.Id == id).Name);
+                }
             }
         }
 

@@ -206,10 +206,12 @@ public sealed class TdsSession
     /// <summary>Runs each statement of a batch; false after the first that fails.</summary>
     bool Execute(string sql, List<NpgsqlParameter> parameters, byte doneToken)
     {
+        string statement = null;
         try
         {
-            foreach (string statement in Dialect.Translate(sql))
+            foreach (string translated in Dialect.Translate(sql))
             {
+                statement = translated;
                 using var cmd = new NpgsqlCommand(statement, conn, transaction);
                 foreach (var p in parameters)
                     if (Regex.IsMatch(statement, "@" + p.ParameterName + @"\b"))
@@ -235,6 +237,7 @@ public sealed class TdsSession
         }
         catch (PostgresException e)
         {
+            Console.Error.WriteLine(e.MessageText + ": " + statement + string.Join(",", parameters.Select(p => p.ParameterName + ":" + p.NpgsqlDbType)));
             Token(0xAA, b =>
             {
                 b.Write(50000);
