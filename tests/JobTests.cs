@@ -217,17 +217,12 @@ namespace DomainLayer.Tests
         [Fact]
         public void ChangingARowThatAnotherSessionChangedConflicts()
         {
-            var channel = SessionTests.NewChannel("conflict");
-            using (var db = Base.CreateNewDX())
-            {
-                db.Channels.InsertOnSubmit(channel);
-                db.SubmitChanges();
-            }
+            int id = SessionTests.InsertChannel("conflict");
             using (var first = Base.CreateNewDX())
             using (var second = Base.CreateNewDX())
             {
-                Channel mine = first.Channels.Single(c => c.Id == channel.Id);
-                second.Channels.Single(c => c.Id == channel.Id).Status = "administrator";
+                Channel mine = first.Channels.Single(c => c.Id == id);
+                second.Channels.Single(c => c.Id == id).Status = "administrator";
                 second.SubmitChanges();
                 mine.Status = "left";
                 Assert.Throws<ChangeConflictException>(() => first.SubmitChanges());

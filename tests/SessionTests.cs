@@ -13,17 +13,22 @@ namespace DomainLayer.Tests
             return new Channel { Name = name, UserName = "@" + name, ChatId = "-100" + name.Length, Status = "member" };
         }
 
+        /// <summary>Stores a new channel through a session of Base.CreateNewDX() and gives its id.</summary>
+        internal static int InsertChannel(string name)
+        {
+            using (var db = Base.CreateNewDX())
+            {
+                var channel = NewChannel(name);
+                db.Channels.InsertOnSubmit(channel);
+                db.SubmitChanges();
+                return channel.Id;
+            }
+        }
+
         [Fact]
         public void ConfigSessionInsertsAndANewSessionReadsBack()
         {
-            int id;
-            using (var db = Base.CreateNewDX())
-            {
-                var channel = NewChannel("prices");
-                db.Channels.InsertOnSubmit(channel);
-                db.SubmitChanges();
-                id = channel.Id;
-            }
+            int id = InsertChannel("prices");
             Assert.NotEqual(0, id);
             using (var db = Base.CreateNewDX())
             {
@@ -55,14 +60,7 @@ namespace DomainLayer.Tests
         [Fact]
         public void SettingsSessionReadsThroughTheSettingsValue()
         {
-            int id;
-            using (var db = Base.CreateNewDX())
-            {
-                var channel = NewChannel("settings");
-                db.Channels.InsertOnSubmit(channel);
-                db.SubmitChanges();
-                id = channel.Id;
-            }
+            int id = InsertChannel("settings");
             // Under the test host Mono's settings provider looks for the entry program's config,
             // so the test hands the applicationSettings value of its own config to Settings.Default.
             var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/DomainLayer.Properties.Settings");

@@ -7,7 +7,7 @@ namespace SqlServerStandIn;
 
 public static class Dialect
 {
-    /// <summary>Names of the boolean columns, so that "col = 1" becomes "col = true".</summary>
+    /// <summary>Names of the boolean columns, whose comparisons with 1, 0 or an int become boolean ones.</summary>
     public static readonly HashSet<string> BitColumns = new HashSet<string>();
 
     static readonly string[] StatementStarts = { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER" };

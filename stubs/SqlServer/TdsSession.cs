@@ -237,7 +237,7 @@ public sealed class TdsSession
         }
         catch (PostgresException e)
         {
-            Console.Error.WriteLine(e.MessageText + ": " + statement + string.Join(",", parameters.Select(p => p.ParameterName + ":" + p.NpgsqlDbType)));
+            Console.Error.WriteLine(e.MessageText + ": " + statement);
             Token(0xAA, b =>
             {
                 b.Write(50000);
