@@ -135,9 +135,8 @@ public sealed class TdsSession
     /// <summary>sp_executesql: the statement, the parameters' declaration, then the parameters.</summary>
     void Rpc(byte[] message)
     {
-        int pos = BitConverter.ToInt32(message, 0);
-        int nameLength = BitConverter.ToUInt16(message, pos);
-        pos += 2 + (nameLength == 0xFFFF ? 2 : nameLength * 2) + 2;
+        // After ALL_HEADERS: 0xFFFF, the procedure's number (10, sp_executesql), the option flags.
+        int pos = BitConverter.ToInt32(message, 0) + 6;
         var values = new List<NpgsqlParameter>();
         while (pos < message.Length)
         {
@@ -163,16 +162,13 @@ public sealed class TdsSession
                 : max == 8 ? NpgsqlDbType.Bigint : NpgsqlDbType.Integer;
             if (length > 0)
                 value = type == 0x68 ? m[pos] != 0
-                    : type == 0x6F && length == 8 ? Epoch.AddDays(BitConverter.ToInt32(m, pos)).AddTicks((long)Math.Round(BitConverter.ToUInt32(m, pos + 4) * 1e7 / 300))
-                    : type == 0x6F ? Epoch.AddDays(BitConverter.ToUInt16(m, pos)).AddMinutes(BitConverter.ToUInt16(m, pos + 2))
-                    : length == 8 ? BitConverter.ToInt64(m, pos) : length == 4 ? BitConverter.ToInt32(m, pos)
-                    : length == 2 ? BitConverter.ToInt16(m, pos) : (object)(int)m[pos];
+                    : type == 0x6F ? Epoch.AddDays(BitConverter.ToInt32(m, pos)).AddTicks((long)Math.Round(BitConverter.ToUInt32(m, pos + 4) * 1e7 / 300))
+                    : length == 8 ? BitConverter.ToInt64(m, pos) : (object)BitConverter.ToInt32(m, pos);
             pos += length;
         }
-        else if (type == 0xE7 || type == 0xEF || type == 0xA7 || type == 0xAF)
+        else if (type == 0xE7)
         {
             dbType = NpgsqlDbType.Text;
-            Encoding encoding = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1;
             int max = BitConverter.ToUInt16(m, pos);
             pos += 7;
             if (max == 0xFFFF && BitConverter.ToUInt64(m, pos) != ulong.MaxValue)
@@ -183,7 +179,7 @@ public sealed class TdsSession
                 for (int chunk; (chunk = BitConverter.ToInt32(m, pos)) != 0; pos += chunk)
                     text.Write(m, pos += 4, chunk);
                 pos += 4;
-                value = encoding.GetString(text.ToArray());
+                value = Encoding.Unicode.GetString(text.ToArray());
             }
             else if (max == 0xFFFF)
                 pos += 8;
@@ -193,7 +189,7 @@ public sealed class TdsSession
                 pos += 2;
                 if (length != 0xFFFF)
                 {
-                    value = encoding.GetString(m, pos, length);
+                    value = Encoding.Unicode.GetString(m, pos, length);
                     pos += length;
                 }
             }
@@ -263,8 +259,8 @@ public sealed class TdsSession
             w.Write(0);
             w.Write((ushort)1);
             Type t = reader.GetFieldType(i);
-            if (t == typeof(int) || t == typeof(long) || t == typeof(short))
-                w.Write(new byte[] { 0x26, (byte)(t == typeof(long) ? 8 : t == typeof(int) ? 4 : 2) });
+            if (t == typeof(int) || t == typeof(long))
+                w.Write(new byte[] { 0x26, (byte)(t == typeof(long) ? 8 : 4) });
             else if (t == typeof(bool))
                 w.Write(new byte[] { 0x68, 1 });
             else if (t == typeof(DateTime))
@@ -285,14 +281,13 @@ public sealed class TdsSession
         {
             object value = reader.GetValue(i);
             Type t = reader.GetFieldType(i);
-            if (t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(bool) || t == typeof(DateTime))
+            if (t == typeof(int) || t == typeof(long) || t == typeof(bool) || t == typeof(DateTime))
             {
                 if (value is DBNull) { w.Write((byte)0); continue; }
                 switch (value)
                 {
                     case int v: w.Write((byte)4); w.Write(v); break;
                     case long v: w.Write((byte)8); w.Write(v); break;
-                    case short v: w.Write((byte)2); w.Write(v); break;
                     case bool v: w.Write((byte)1); w.Write(v); break;
                     case DateTime v:
                         long ticks = (long)Math.Round(v.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond);
@@ -323,21 +318,13 @@ public sealed class TdsSession
     {
         int request = BitConverter.ToUInt16(message, BitConverter.ToInt32(message, 0));
         byte[] descriptor = BitConverter.GetBytes(request == 5 ? ++transactionId : transactionId);
-        try
+        if (request == 5)
+            transaction = conn.BeginTransaction();
+        else
         {
-            if (request == 5)
-                transaction = conn.BeginTransaction();
-            else if (request == 7)
-                transaction.Commit();
-            else if (request == 8)
-                transaction.Rollback();
-        }
-        catch (PostgresException e)
-        {
-            Console.Error.WriteLine(e.MessageText);
-        }
-        if (request == 7 || request == 8)
+            if (request == 7) transaction.Commit(); else transaction.Rollback();
             transaction = null;
+        }
         EnvChange(request == 5 ? (byte)8 : request == 7 ? (byte)9 : (byte)10, b =>
         {
             b.Write((byte)(request == 5 ? 8 : 0));
