@@ -137,6 +137,7 @@ namespace DomainLayer.Tests
             var channel = SessionTests.NewChannel("price-changes");
             var change = new ChangePriceChannel { LableId = 4, ChangePriceSale = -1500, ChangePriceBuy = -20 };
             channel.ChangePriceChannels.Add(change);
+            channel.ChangePriceChannels.Add(new ChangePriceChannel { LableId = 5, ChangePriceSale = 700, ChangePriceBuy = -5 });
             using (var db = Base.CreateNewDX())
             {
                 db.Channels.InsertOnSubmit(channel);
@@ -149,6 +150,9 @@ namespace DomainLayer.Tests
                 Assert.Equal(new[] { -1500, -20, 4 }, new[] { read.ChangePriceSale, read.ChangePriceBuy, read.LableId });
                 Assert.Null(read.BothPrice);
                 Assert.Equal(channel.Id, read.Channel.Id);
+                var changes = db.ChangePriceChannels.Where(c => c.ChannelId == channel.Id);
+                Assert.Equal(-800, changes.Sum(c => c.ChangePriceSale));
+                Assert.Equal(-12, changes.Average(c => c.ChangePriceBuy));
             }
         }
 

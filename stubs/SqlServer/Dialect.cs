@@ -9,6 +9,17 @@ public static class Dialect
     /// <summary>Names of the boolean columns, whose comparisons with 1, 0 or an int become boolean ones.</summary>
     public static readonly HashSet<string> BitColumns = new HashSet<string>();
 
+    /// <summary>
+    /// PostgreSQL functions for the T-SQL ones whose result type differs: SUM and AVG give the type
+    /// of what they add up (AVG of an int cut toward zero), DATEPART an int.
+    /// </summary>
+    public const string Functions = @"
+CREATE AGGREGATE tsql_sum(int) (SFUNC = int4pl, STYPE = int);
+CREATE AGGREGATE tsql_sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+CREATE FUNCTION tsql_avg_int(bigint[]) RETURNS int AS 'SELECT CAST($1[2] / NULLIF($1[1], 0) AS int)' LANGUAGE sql;
+CREATE AGGREGATE tsql_avg(int) (SFUNC = int4_avg_accum, STYPE = bigint[], INITCOND = '{0,0}', FINALFUNC = tsql_avg_int);
+CREATE FUNCTION datepart(text, timestamp) RETURNS int AS 'SELECT CAST(trunc(date_part($1, $2)) AS int)' LANGUAGE sql;";
+
     /// <summary>Splits a T-SQL batch into statements and translates each one.</summary>
     public static List<string> Translate(string tsql)
     {
@@ -18,9 +29,11 @@ public static class Dialect
             string s = statement;
             s = Regex.Replace(s, @"SCOPE_IDENTITY\(\)", "lastval()", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, @"\bCOUNT\(\*\)", "CAST(COUNT(*) AS int)", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"\b(SUM|AVG)\(", "tsql_$1(", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"\bDATEPART\((\w+),", "DATEPART('$1',", RegexOptions.IgnoreCase);
             s = Types(Tops(Converts(s)));
-            // A bit compared with 1, 0 or a parameter (LINQ to SQL sends a bit's original value as an int).
-            s = Regex.Replace(s, "(\"(\\w+)\")\\s*(=|<>)\\s*([01]|@\\w+)\\b", m => !BitColumns.Contains(m.Groups[2].Value) ? m.Value
+            // A bit, maybe in parentheses, compared with 1, 0 or a parameter (LINQ to SQL sends a bit's original value as an int).
+            s = Regex.Replace(s, "(\"(\\w+)\"\\)?)\\s*(=|<>)\\s*([01]|@\\w+)\\b", m => !BitColumns.Contains(m.Groups[2].Value) ? m.Value
                 : m.Groups[1].Value + " " + m.Groups[3].Value + (m.Groups[4].Value == "1" ? " true" : m.Groups[4].Value == "0" ? " false"
                 : " CAST(CAST(" + m.Groups[4].Value + " AS int) AS boolean)"));
             statements.Add(s);
@@ -33,6 +46,7 @@ public static class Dialect
     {
         s = Regex.Replace(s, @"\bNVarChar\(MAX\)", "text", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"\bNVarChar\((\d+)\)", "varchar($1)", RegexOptions.IgnoreCase);
+        s = Regex.Replace(s, @"\bNVarChar\b", "varchar(30)", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"\bBigInt\b", "bigint", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"\bInt\b", "int", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"\bBit\b", "boolean", RegexOptions.IgnoreCase);

@@ -24,7 +24,7 @@ public static class Program
         using (var conn = new NpgsqlConnection(postgres))
         {
             conn.Open();
-            using (var create = new NpgsqlCommand("CREATE SCHEMA IF NOT EXISTS dbo", conn))
+            using (var create = new NpgsqlCommand("CREATE SCHEMA IF NOT EXISTS dbo;" + Dialect.Functions, conn))
                 create.ExecuteNonQuery();
             foreach (string statement in Dialect.Translate(File.ReadAllText(schema)))
                 using (var cmd = new NpgsqlCommand(statement, conn))
