@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
@@ -106,7 +107,7 @@ namespace DomainLayer.Tests
             var post = new ChannelPost { Name = "alarmed", Channel = SessionTests.NewChannel("alarms") };
             var monday = new DomainLayer.DayOfWeek();
             var tuesday = new DomainLayer.DayOfWeek();
-            var active = new AlarmPost { ChannelPost = post, IsActive = true, InDate = new DateTime(2026, 12, 14, 9, 30, 0), StartCounterTime = 1, EndCounterTime = 5, RepeatMinute = 30, AlarmType = 2 };
+            var active = new AlarmPost { ChannelPost = post, IsActive = true, InDate = new DateTime(2026, 12, 14, 9, 30, 15, 250), StartCounterTime = 1, EndCounterTime = 5, RepeatMinute = 30, AlarmType = 2 };
             var stopped = new AlarmPost { ChannelPost = post, IsActive = false };
             active.AlarmPostDays.Add(new AlarmPostDay { DayOfWeek = monday });
             active.AlarmPostDays.Add(new AlarmPostDay { DayOfWeek = tuesday });
@@ -124,6 +125,7 @@ namespace DomainLayer.Tests
                 AlarmPost alarm = Assert.Single(onMonday);
                 Assert.Equal(active.Id, alarm.Id);
                 Assert.Equal(active.InDate, alarm.InDate);
+                Assert.Equal(250, db.AlarmPosts.Where(a => a.Id == active.Id).Select(a => a.InDate.Value.Millisecond).Single());
                 Assert.Equal(2, alarm.AlarmPostDays.Count);
                 Assert.Equal(3, alarm.AlarmTodays.Single().CounterTime);
                 Assert.Equal(new[] { active.Id }, db.AlarmPosts.Where(a => a.ChannelPostId == post.Id && a.AlarmTodays.Any()).Select(a => a.Id));
@@ -242,9 +244,25 @@ namespace DomainLayer.Tests
                 db.AlarmPostDays.InsertOnSubmit(new AlarmPostDay { DayOfWeek = weekday });
                 Assert.Throws<SqlException>(() => db.SubmitChanges());
             }
+            // In a caller's own transaction the failed insert undoes only itself: the commit keeps the day stored before it.
+            var kept = new DomainLayer.DayOfWeek();
+            using (var connection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionString"].ConnectionString))
+            {
+                connection.Open();
+                using (var transaction = connection.BeginTransaction())
+                using (var db = new DbDataContext(connection) { Transaction = transaction })
+                {
+                    db.DayOfWeeks.InsertOnSubmit(kept);
+                    db.SubmitChanges();
+                    db.AlarmPostDays.InsertOnSubmit(new AlarmPostDay { DayOfWeekId = kept.Id });
+                    Assert.Throws<SqlException>(() => db.SubmitChanges());
+                    transaction.Commit();
+                }
+            }
             using (var db = Base.CreateNewDX())
             {
                 Assert.False(db.DayOfWeeks.Any(d => d.Id == weekday.Id));
+                Assert.True(db.DayOfWeeks.Any(d => d.Id == kept.Id));
             }
         }
     }

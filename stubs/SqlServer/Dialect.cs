@@ -11,14 +11,15 @@ public static class Dialect
 
     /// <summary>
     /// PostgreSQL functions for the T-SQL ones whose result type differs: SUM and AVG give the type
-    /// of what they add up (AVG of an int cut toward zero), DATEPART an int.
+    /// of what they add up (AVG of an int cut toward zero), DATEPART an int (milliseconds within the second).
     /// </summary>
     public const string Functions = @"
 CREATE AGGREGATE tsql_sum(int) (SFUNC = int4pl, STYPE = int);
 CREATE AGGREGATE tsql_sum(bigint) (SFUNC = int8pl, STYPE = bigint);
 CREATE FUNCTION tsql_avg_int(bigint[]) RETURNS int AS 'SELECT CAST($1[2] / NULLIF($1[1], 0) AS int)' LANGUAGE sql;
 CREATE AGGREGATE tsql_avg(int) (SFUNC = int4_avg_accum, STYPE = bigint[], INITCOND = '{0,0}', FINALFUNC = tsql_avg_int);
-CREATE FUNCTION datepart(text, timestamp) RETURNS int AS 'SELECT CAST(trunc(date_part($1, $2)) AS int)' LANGUAGE sql;";
+CREATE FUNCTION datepart(text, timestamp) RETURNS int AS 'SELECT CASE lower($1) WHEN ''millisecond'' THEN CAST(round(date_part($1, $2)) AS int) % 1000
+    ELSE CAST(trunc(date_part($1, $2)) AS int) END' LANGUAGE sql;";
 
     /// <summary>Splits a T-SQL batch into statements and translates each one.</summary>
     public static List<string> Translate(string tsql)

@@ -199,7 +199,10 @@ public sealed class TdsSession
         return new NpgsqlParameter(name, dbType) { Value = value ?? DBNull.Value };
     }
 
-    /// <summary>Runs each statement of a batch; false after the first that fails.</summary>
+    /// <summary>
+    /// Runs each statement of a batch; false after the first that fails. As in SQL Server, a failed
+    /// statement in a transaction undoes only itself (to a savepoint), and the transaction goes on.
+    /// </summary>
     bool Execute(string sql, List<NpgsqlParameter> parameters, byte doneToken)
     {
         string statement = null;
@@ -208,6 +211,7 @@ public sealed class TdsSession
             foreach (string translated in Dialect.Translate(sql))
             {
                 statement = translated;
+                transaction?.Save("statement");
                 using var cmd = new NpgsqlCommand(statement, conn, transaction);
                 foreach (var p in parameters)
                     if (Regex.IsMatch(statement, "@" + p.ParameterName + @"\b"))
@@ -228,11 +232,14 @@ public sealed class TdsSession
                 }
                 else
                     WriteDone(doneToken, More, 0, 0);
+                reader.Close();
+                transaction?.Release("statement");
             }
             return true;
         }
         catch (PostgresException e)
         {
+            transaction?.Rollback("statement");
             Console.Error.WriteLine(e.MessageText + ": " + statement);
             Token(0xAA, b =>
             {
